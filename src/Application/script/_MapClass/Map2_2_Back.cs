@@ -1,0 +1,84 @@
+using Sce.PlayStation.Core;
+using Sce.PlayStation.Core.Graphics;
+
+using Sce.PlayStation.HighLevel.GameEngine2D;
+using Sce.PlayStation.HighLevel.GameEngine2D.Collision;
+using Sce.PlayStation.HighLevel.GameEngine2D.Base;
+using Sce.PlayStation.HighLevel.GameEngine2D.Scroller;
+using Parameter;
+
+namespace Parameter{
+public class Map2_2_Back:Node
+{
+	private const int	TEXTURE_COUNT = 5;
+	
+	// 背景テクスチャ情報
+	private TextureInfo[]	_ti = new TextureInfo[TEXTURE_COUNT];
+	private SpriteUV[] floor = new SpriteUV[TEXTURE_COUNT];
+	
+	private float scrollY = 0f;
+	
+	
+	public Map2_2_Back()
+	{
+		for(int i=0;i<TEXTURE_COUNT;i++){
+			switch(i){
+			case 0:{
+					_ti[i] = new TextureInfo(new Texture2D("Application/Image/2_2map/2_2_1.png",false));
+					break;
+				}
+			case 1:{
+					_ti[i] = new TextureInfo(new Texture2D("Application/Image/2_2map/2_2_2.png",false));
+					break;
+				}
+			case 2:{
+					_ti[i] = new TextureInfo(new Texture2D("Application/Image/2_2map/2_2_3.png",false));
+					break;
+				}
+			case 3:{
+					_ti[i] = new TextureInfo(new Texture2D("Application/Image/2_2map/2_2_4.png",false));
+					break;
+				}
+			default:{
+					_ti[i] = new TextureInfo(new Texture2D("Application/Image/2_2map/bossmap2_2.png",false));
+					break;
+				}
+			}
+			floor[i] = new SpriteUV(_ti[i]);
+			floor[i].Scale = _ti[i].TextureSizef;
+			floor[i].Pivot = new Vector2(0.5f,0.5f);
+			floor[i].Position = new Vector2(floor[i].Scale.X/2f, floor[i].Scale.Y/2f+scrollY);
+			scrollY += floor[i].Scale.Y;
+			base.AddChild(floor[i]);
+			
+		}
+	}
+	
+	/// <summary>
+	/// 実行中処理
+	/// </summary>
+	/// <param name='dt'>
+	/// 使用しない
+	/// </param>
+	public override void Update (float dt)
+	{
+		base.Update(dt);
+		
+		
+	}
+	
+	/// <summary>
+	/// リソースの開放
+	/// </summary>
+	public override void OnExit (){
+		base.OnExit();
+		base.RemoveAllChildren(true);//自分の子ノードの
+		for(int i=0;i<TEXTURE_COUNT;i++){
+			floor[i].RemoveAllChildren(true);
+			_ti[i].Texture.Dispose();
+			_ti[i].Dispose();
+		}
+	}
+	
+}
+}

@@ -1,0 +1,5 @@
+namespace project01{
+	public enum UILanguage{
+		English,
+	}
+}

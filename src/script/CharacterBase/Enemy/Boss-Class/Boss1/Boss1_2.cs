@@ -1,0 +1,84 @@
+using System.Collections.Generic;
+using Sce.PlayStation.Core;
+using Sce.PlayStation.HighLevel.GameEngine2D.Base;
+using Sce.PlayStation.HighLevel.GameEngine2D;
+using RPG_Project;
+
+namespace Parameter
+{
+	public class Boss1_2
+	{
+		//ボスクラスインスタンス
+		Enemy[] _boss = new Enemy[1];
+		//ボス情報格納
+		EnemyInformation[] _bossInfo = new EnemyInformation[1];
+
+
+		//レンガを落とせる範囲
+		List<ThrowBrickAreaFunction> _throwArea = new List<ThrowBrickAreaFunction>();
+
+		//コンストラクタ
+		public Boss1_2(List<RPG_Project.Brick> brick,List<RPG_Project.Item> item)
+		{
+			this.CheckThrowArea();
+			this.BossInfo ();
+
+			_boss[0] = new Boss_A (brick, item, _throwArea, 1.5f, _bossInfo[0]);
+
+
+
+		}
+		/// <summary>
+		/// 生成したボスを渡す
+		/// </summary>
+		public Enemy[] getBossClass()
+		{
+			return _boss;
+		}
+
+		/// <summary>
+		/// 投げられる範囲だけ格納
+		/// </summary>
+		public void CheckThrowArea()
+		{
+			ThrowBrickAreaFunction area = new ThrowBrickAreaFunction(
+				new Vector2i (2,6),new Vector2i(26,8),RPG_Project.Brick.BrickType.Level1);
+			_throwArea.Add (area);
+		}
+
+		/// <summary>
+		/// ボスの情報を格納
+		/// </summary>
+		public void BossInfo()
+		{
+			_bossInfo [0] = new EnemyInformation ();
+			_bossInfo[0].enemyStatus.monsterType = EnemyInformation.MonsterType.Boss_A;
+			_bossInfo[0].enemyStatus.LV = 1;
+			_bossInfo[0].enemyStatus.HP = 16;
+			_bossInfo [0].enemyStatus.Gold = 200;
+
+			_bossInfo[0].enemy_path  = new Vector2[]
+			{ new Vector2(2,2), 
+			  new Vector2(22,2),};
+
+			//すべてのモンスターの移動パスを座標補正
+			_bossInfo[0] = _bossInfo[0].EnemyPathCorrect(_bossInfo[0]);
+
+
+			EnemyInformation t_enemyInfo = new EnemyInformation();
+			t_enemyInfo.enemyStatus = t_enemyInfo.get_MonsterAbility(EnemyInformation.MonsterType.m03,6);
+			t_enemyInfo.enemy_path  = new Vector2[]
+			{ new Vector2(24,10), 
+			  new Vector2(2, 10)};
+			t_enemyInfo = t_enemyInfo.EnemyPathCorrect(t_enemyInfo);
+			GameScene._enemyInfo.Add(t_enemyInfo);
+			t_enemyInfo = new EnemyInformation();
+			t_enemyInfo.enemyStatus = t_enemyInfo.get_MonsterAbility(EnemyInformation.MonsterType.m03,6);
+			t_enemyInfo.enemy_path  = new Vector2[]
+			{ new Vector2(2,8),
+				new Vector2(24,8) };
+			t_enemyInfo = t_enemyInfo.EnemyPathCorrect(t_enemyInfo);
+			GameScene._enemyInfo.Add(t_enemyInfo);
+		}
+	}
+}

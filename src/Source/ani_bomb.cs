@@ -22,7 +22,7 @@ namespace RPG_Project
 		{
             _ball = ball;
 
-            this.TextureInfo = TextureLoader.Instance.SingleTextureInfo(TextureLoader.TEXTURE_INFO.BallShadow);
+            this.TextureInfo = TextureLoader.Instance.get_SingleTextureInfo(TextureLoader.TEXTURE_INFO.BallShadow);
             this.Position = _ball.Position - BrickPositionGap;
 
             this.Scale = new Vector2(
@@ -38,34 +38,28 @@ namespace RPG_Project
 		{
             _enemy = enemy;
 
-            if (_enemyInfo.EnemyProperty.EnemyType == Parameter.EnemyInformation.MonsterType.Level_A_0)  //獨眼怪
-                this.TextureInfo = TextureLoader.Instance.SingleTextureInfo(TextureLoader.TEXTURE_INFO.m01_shadow);
-            else if (_enemyInfo.EnemyProperty.EnemyType == Parameter.EnemyInformation.MonsterType.Level_A_1)  //水晶怪
-                this.TextureInfo = TextureLoader.Instance.SingleTextureInfo(TextureLoader.TEXTURE_INFO.m02_shadow);
-            else if (_enemyInfo.EnemyProperty.EnemyType == Parameter.EnemyInformation.MonsterType.Level_A_2)  //青蛙君
-                this.TextureInfo = TextureLoader.Instance.SingleTextureInfo(TextureLoader.TEXTURE_INFO.m03_shadow);
-            else if (_enemyInfo.EnemyProperty.EnemyType == Parameter.EnemyInformation.MonsterType.Level_A_3)  //噗啾魔
-                this.TextureInfo = TextureLoader.Instance.SingleTextureInfo(TextureLoader.TEXTURE_INFO.m04_shadow);
-            else if (_enemyInfo.EnemyProperty.EnemyType == Parameter.EnemyInformation.MonsterType.Warrior)  //戰士
-                this.TextureInfo = TextureLoader.Instance.SingleTextureInfo(TextureLoader.TEXTURE_INFO.Warrior_shadow);
-            else if (_enemyInfo.EnemyProperty.EnemyType == Parameter.EnemyInformation.MonsterType.Mage)  //魔法師
-                this.TextureInfo = TextureLoader.Instance.SingleTextureInfo(TextureLoader.TEXTURE_INFO.Mage_shadow);
-            else if (_enemyInfo.EnemyProperty.EnemyType == Parameter.EnemyInformation.MonsterType.Thief)  //盜賊
-                this.TextureInfo = TextureLoader.Instance.SingleTextureInfo(TextureLoader.TEXTURE_INFO.Thief_shadow);
-            else if (_enemyInfo.EnemyProperty.EnemyType == Parameter.EnemyInformation.MonsterType.Archer)  //弓箭手
-                this.TextureInfo = TextureLoader.Instance.SingleTextureInfo(TextureLoader.TEXTURE_INFO.Archer_shadow);
-            else if (_enemyInfo.EnemyProperty.EnemyType == Parameter.EnemyInformation.MonsterType.Cleric)  //牧師
-                this.TextureInfo = TextureLoader.Instance.SingleTextureInfo(TextureLoader.TEXTURE_INFO.Cleric_shadow);
-            else if (_enemyInfo.EnemyProperty.EnemyType == Parameter.EnemyInformation.MonsterType.Knight)  //騎士
-                this.TextureInfo = TextureLoader.Instance.SingleTextureInfo(TextureLoader.TEXTURE_INFO.Knight_shadow);
-            else if (_enemyInfo.EnemyProperty.EnemyType == Parameter.EnemyInformation.MonsterType.Assassin)  //刺客
-                this.TextureInfo = TextureLoader.Instance.SingleTextureInfo(TextureLoader.TEXTURE_INFO.Assassin_shadow);
-            else if (_enemyInfo.EnemyProperty.EnemyType == Parameter.EnemyInformation.MonsterType.MagicKnight)  //魔法騎士
-                this.TextureInfo = TextureLoader.Instance.SingleTextureInfo(TextureLoader.TEXTURE_INFO.Magicknight_shadow);
-            else if (_enemyInfo.EnemyProperty.EnemyType == Parameter.EnemyInformation.MonsterType.Ninja)  //忍者
-                this.TextureInfo = TextureLoader.Instance.SingleTextureInfo(TextureLoader.TEXTURE_INFO.Ninja_shadow);
-            else if (_enemyInfo.EnemyProperty.EnemyType == Parameter.EnemyInformation.MonsterType.Witch)  //女巫
-                this.TextureInfo = TextureLoader.Instance.SingleTextureInfo(TextureLoader.TEXTURE_INFO.Witch_shadow);
+            if (_enemyInfo.enemyStatus.monsterType == Parameter.EnemyInformation.MonsterType.m01)  //獨眼怪
+                this.TextureInfo = TextureLoader.Instance.get_SingleTextureInfo(TextureLoader.TEXTURE_INFO.m01_shadow);
+            else if (_enemyInfo.enemyStatus.monsterType == Parameter.EnemyInformation.MonsterType.m02)  //水晶怪
+                this.TextureInfo = TextureLoader.Instance.get_SingleTextureInfo(TextureLoader.TEXTURE_INFO.m02_shadow);
+            else if (_enemyInfo.enemyStatus.monsterType == Parameter.EnemyInformation.MonsterType.m03)  //青蛙君
+                this.TextureInfo = TextureLoader.Instance.get_SingleTextureInfo(TextureLoader.TEXTURE_INFO.m03_shadow);
+            else if (_enemyInfo.enemyStatus.monsterType == Parameter.EnemyInformation.MonsterType.m04)  //噗啾魔
+                this.TextureInfo = TextureLoader.Instance.get_SingleTextureInfo(TextureLoader.TEXTURE_INFO.m04_shadow);
+            else if (_enemyInfo.enemyStatus.monsterType == Parameter.EnemyInformation.MonsterType.Boss_A)  //戰士
+                this.TextureInfo = TextureLoader.Instance.get_SingleTextureInfo(TextureLoader.TEXTURE_INFO.Warrior_shadow);
+            else if (_enemyInfo.enemyStatus.monsterType == Parameter.EnemyInformation.MonsterType.Boss_B)  //魔法師
+                this.TextureInfo = TextureLoader.Instance.get_SingleTextureInfo(TextureLoader.TEXTURE_INFO.Mage_shadow);
+            else if (_enemyInfo.enemyStatus.monsterType == Parameter.EnemyInformation.MonsterType.Boss_C)  //盜賊
+                this.TextureInfo = TextureLoader.Instance.get_SingleTextureInfo(TextureLoader.TEXTURE_INFO.Thief_shadow);
+            else if (_enemyInfo.enemyStatus.monsterType == Parameter.EnemyInformation.MonsterType.Boss_D)  //弓箭手
+                this.TextureInfo = TextureLoader.Instance.get_SingleTextureInfo(TextureLoader.TEXTURE_INFO.Archer_shadow);
+            else if (_enemyInfo.enemyStatus.monsterType == Parameter.EnemyInformation.MonsterType.Boss_E)  //牧師
+                this.TextureInfo = TextureLoader.Instance.get_SingleTextureInfo(TextureLoader.TEXTURE_INFO.Cleric_shadow);
+            else if (_enemyInfo.enemyStatus.monsterType == Parameter.EnemyInformation.MonsterType.Boss_F)  //騎士
+                this.TextureInfo = TextureLoader.Instance.get_SingleTextureInfo(TextureLoader.TEXTURE_INFO.Knight_shadow);
+            else if (_enemyInfo.enemyStatus.monsterType == Parameter.EnemyInformation.MonsterType.Boss_G)  //刺客
+                this.TextureInfo = TextureLoader.Instance.get_SingleTextureInfo(TextureLoader.TEXTURE_INFO.Assassin_shadow);
 
             this.Position = _enemy.Position - BrickPositionGap;
 
@@ -83,9 +77,9 @@ namespace RPG_Project
             _brick = brick;
 
             if(_brick._type == Brick.BrickType.Bomb || _brick._type == Brick.BrickType.Key)
-                this.TextureInfo = TextureLoader.Instance.SingleTextureInfo(TextureLoader.TEXTURE_INFO.BrickBombShadow);
+                this.TextureInfo = TextureLoader.Instance.get_SingleTextureInfo(TextureLoader.TEXTURE_INFO.BrickBombShadow);
             else
-			    this.TextureInfo = TextureLoader.Instance.SingleTextureInfo(TextureLoader.TEXTURE_INFO.BrickShadow);
+			    this.TextureInfo = TextureLoader.Instance.get_SingleTextureInfo(TextureLoader.TEXTURE_INFO.BrickShadow);
 
 			this.Position = _brick.Position - BrickPositionGap;
 

@@ -3,7 +3,6 @@ using Sce.PlayStation.Core.Graphics;
 using Sce.PlayStation.Core.Imaging;
 using Sce.PlayStation.HighLevel.UI;
 using RPG_Project;
-using DB;
 
 using Parameter;
 

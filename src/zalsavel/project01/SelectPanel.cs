@@ -81,13 +81,13 @@ namespace project01
 		void CheckRecord(RPG_Project.RecordSaveData record , Label label , Parameter.myParameter.MAP_SEARCH _stage)
 		{
 			if(record == null) record = new RPG_Project.RecordSaveData(_stage);
-			if( record.isFileExist == true )
+			if( record.get_isFileExist() == true )
 			{
 					record.Load();
 					if(PopupList_1.SelectedIndex == 6)
-						label.Text = _stage.ToString() + "     ClearStage：" + int.Parse(record.save_data);
+						label.Text = _stage.ToString() + "     ClearStage：" + int.Parse(record.get_save_data());
 					else
-						label.Text = _stage.ToString() + "     BestTime：" + int.Parse(record.save_data);
+						label.Text = _stage.ToString() + "     BestTime：" + int.Parse(record.get_save_data());
 			}
 			else
 			{

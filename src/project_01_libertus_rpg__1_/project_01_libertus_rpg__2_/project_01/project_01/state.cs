@@ -48,7 +48,7 @@ namespace project01
 		{
 			InitializeWidget();
 			
-			_allSkill = Parameter.myParameter.parameter.SkillPoint;
+			_allSkill = Parameter.myParameter.parameter.get_SkillPoint();
 
 			skill1.Text = _allSkill.BrickBreakerPoint.ToString();
 			skill2.Text = _allSkill.MonsterBreakerPoint.ToString();
@@ -85,7 +85,7 @@ namespace project01
 				if (_allSkill.totalSkillPoint > 0 && _allSkill.BrickBreakerPoint < 9)
 				{
 					_allSkill.BrickBreakerPoint += 1; _allSkill.totalSkillPoint -= 1;
-					Parameter.myParameter.parameter.SkillPoint = _allSkill;
+					Parameter.myParameter.parameter.set_SkillPoint(_allSkill);
 					StatePointLabel.Text = _allSkill.totalSkillPoint.ToString();
 					brickpower.Text = "Power " + (1 + _allSkill.BrickBreakerPoint).ToString();
 					skill1.Text = _allSkill.BrickBreakerPoint.ToString();
@@ -99,7 +99,7 @@ namespace project01
 				{
 					
 					_allSkill.MonsterBreakerPoint += 1; _allSkill.totalSkillPoint -= 1;
-					Parameter.myParameter.parameter.SkillPoint = _allSkill;
+					Parameter.myParameter.parameter.set_SkillPoint(_allSkill);
 					StatePointLabel.Text = _allSkill.totalSkillPoint.ToString();
 					monsterpower.Text = "Power " + (1 + _allSkill.MonsterBreakerPoint).ToString();
 					skill2.Text = _allSkill.MonsterBreakerPoint.ToString();
@@ -112,7 +112,7 @@ namespace project01
 				if (_allSkill.totalSkillPoint > 0 && _allSkill.MaxHP < 9)
 				{
 					_allSkill.MaxHP += 1; _allSkill.totalSkillPoint -= 1;
-					Parameter.myParameter.parameter.SkillPoint = _allSkill;
+					Parameter.myParameter.parameter.set_SkillPoint(_allSkill);
 					StatePointLabel.Text = _allSkill.totalSkillPoint.ToString();
 					hitpoint.Text = "HP:" + (30 + (_allSkill.MaxHP * 10)).ToString();
 					skill3.Text = _allSkill.MaxHP.ToString();
@@ -125,7 +125,7 @@ namespace project01
 				if (_allSkill.totalSkillPoint > 0 && _allSkill.HP_Regen < 9)
 				{
 					_allSkill.HP_Regen += 1; _allSkill.totalSkillPoint -= 1;
-					Parameter.myParameter.parameter.SkillPoint = _allSkill;
+					Parameter.myParameter.parameter.set_SkillPoint(_allSkill);
 					StatePointLabel.Text = _allSkill.totalSkillPoint.ToString();
 					hp_regen.Text = "6Sec/" + (1 + _allSkill.HP_Regen).ToString() + "HP";
 					skill4.Text = _allSkill.HP_Regen.ToString();
@@ -138,7 +138,7 @@ namespace project01
 				if (_allSkill.totalSkillPoint > 0 && _allSkill.TrapImmunity < 4)
 				{
 					_allSkill.TrapImmunity += 1; _allSkill.totalSkillPoint -= 1;
-					Parameter.myParameter.parameter.SkillPoint = _allSkill;
+					Parameter.myParameter.parameter.set_SkillPoint(_allSkill);
 					StatePointLabel.Text = _allSkill.totalSkillPoint.ToString();
 					immunity.Text = "LEVEL " + _allSkill.TrapImmunity.ToString();
 					skill5.Text = _allSkill.TrapImmunity.ToString();
@@ -157,7 +157,7 @@ namespace project01
 				if (_allSkill.totalSkillPoint > 0 && _allSkill.PaddleMaster < 3)
 				{
 					_allSkill.PaddleMaster += 1; _allSkill.totalSkillPoint -= 1;
-					Parameter.myParameter.parameter.SkillPoint = _allSkill;
+					Parameter.myParameter.parameter.set_SkillPoint(_allSkill);
 					StatePointLabel.Text = _allSkill.totalSkillPoint.ToString();
 					speed.Text = "Speed:" + (100 + 50 * _allSkill.PaddleMaster).ToString() + "%";
 					skill6.Text = _allSkill.PaddleMaster.ToString();
@@ -169,7 +169,7 @@ namespace project01
 			skill1_reset.ButtonAction += (object sender, TouchEventArgs e) => {
 
 				_allSkill.totalSkillPoint += _allSkill.BrickBreakerPoint; _allSkill.BrickBreakerPoint = 0;
-				Parameter.myParameter.parameter.SkillPoint = _allSkill;
+				Parameter.myParameter.parameter.set_SkillPoint(_allSkill);
 				StatePointLabel.Text = _allSkill.totalSkillPoint.ToString();
 				brickpower.Text = "Power " + (1 + _allSkill.BrickBreakerPoint).ToString();
 				skill1.Text = _allSkill.BrickBreakerPoint.ToString();
@@ -179,7 +179,7 @@ namespace project01
 			skill2_reset.ButtonAction += (object sender, TouchEventArgs e) => {
 
 				_allSkill.totalSkillPoint += _allSkill.MonsterBreakerPoint; _allSkill.MonsterBreakerPoint = 0;
-				Parameter.myParameter.parameter.SkillPoint = _allSkill;
+				Parameter.myParameter.parameter.set_SkillPoint(_allSkill);
 				StatePointLabel.Text = _allSkill.totalSkillPoint.ToString();
 				monsterpower.Text = "Power " + (1 + _allSkill.MonsterBreakerPoint).ToString();
 				skill2.Text = _allSkill.MonsterBreakerPoint.ToString();
@@ -189,7 +189,7 @@ namespace project01
 			skill3_reset.ButtonAction += (object sender, TouchEventArgs e) => {
 
 				_allSkill.totalSkillPoint += _allSkill.MaxHP; _allSkill.MaxHP = 0;
-				Parameter.myParameter.parameter.SkillPoint = _allSkill;
+				Parameter.myParameter.parameter.set_SkillPoint(_allSkill);
 				StatePointLabel.Text = _allSkill.totalSkillPoint.ToString();
 				hitpoint.Text = "HP:" + (30 + (_allSkill.MaxHP * 10)).ToString();
 				skill3.Text = _allSkill.MaxHP.ToString();
@@ -199,7 +199,7 @@ namespace project01
 			skill4_reset.ButtonAction += (object sender, TouchEventArgs e) => {
 
 				_allSkill.totalSkillPoint += _allSkill.HP_Regen; _allSkill.HP_Regen = 0;
-				Parameter.myParameter.parameter.SkillPoint = _allSkill;
+				Parameter.myParameter.parameter.set_SkillPoint(_allSkill);
 				StatePointLabel.Text = _allSkill.totalSkillPoint.ToString();
 				hp_regen.Text = "6Sec/" + (1 + _allSkill.HP_Regen).ToString() + "HP";
 				skill4.Text = _allSkill.HP_Regen.ToString();
@@ -209,7 +209,7 @@ namespace project01
 			skill5_reset.ButtonAction += (object sender, TouchEventArgs e) => {
 
 				_allSkill.totalSkillPoint += _allSkill.TrapImmunity; _allSkill.TrapImmunity = 0;
-				Parameter.myParameter.parameter.SkillPoint = _allSkill;
+				Parameter.myParameter.parameter.set_SkillPoint(_allSkill);
 				StatePointLabel.Text = _allSkill.totalSkillPoint.ToString();
 				immunity.Text = "LEVEL " + _allSkill.TrapImmunity.ToString();
 				skill5.Text = _allSkill.TrapImmunity.ToString();
@@ -225,7 +225,7 @@ namespace project01
 			skill6_reset.ButtonAction += (object sender, TouchEventArgs e) => {
 
 				_allSkill.totalSkillPoint += _allSkill.PaddleMaster; _allSkill.PaddleMaster = 0;
-				Parameter.myParameter.parameter.SkillPoint = _allSkill;
+				Parameter.myParameter.parameter.set_SkillPoint(_allSkill);
 				StatePointLabel.Text = _allSkill.totalSkillPoint.ToString();
 				speed.Text = "Speed:" + (100 + 50 * _allSkill.PaddleMaster).ToString() + "%";
 				skill6.Text = _allSkill.PaddleMaster.ToString();
@@ -251,7 +251,7 @@ namespace project01
 					displayPanel.AddChildFirst(m_stage);
 				}
 
-				Parameter.myParameter.parameter.SkillPoint = _allSkill;
+				Parameter.myParameter.parameter.set_SkillPoint(_allSkill);
 
 				displayPanel.RemoveChild(this);
 				RPG_Project.BGM_SF.Instance.ChangeSF(RPG_Project.BGM_SF.SF_PATH_INDEX.MenuButton);

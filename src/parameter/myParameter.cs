@@ -12,56 +12,54 @@ namespace Parameter
 		public static readonly myParameter Instance = new myParameter();
 		public static myParameter parameter { get { return Instance; } }
 
-		// Map1_1..Map3_7 (0..20), then their Hard stages (21..41); ExtraMode (42) is progress only
+		// Map1_1..Map3_7 (0..20), then their Hard stages (21..41); ExtraMode (42) is progress only.
+		// FirstArea0..6 / 7..13 (and Second, Third) name each area's first and last normal and Hard
+		// stage; each stands beside its stage in the order that keeps ToString() on the stage's name.
 		public enum MAP_SEARCH
 		{
-			Map1_1 = 0,
+			Map1_1 = 0, FirstArea0 = 0,
 			Map1_2 = 1,
 			Map1_3 = 2,
 			Map1_4 = 3,
 			Map1_5 = 4,
 			Map1_6 = 5,
-			Map1_7 = 6,
-			Map2_1 = 7,
+			Map1_7 = 6, FirstArea6 = 6,
+			Map2_1 = 7, SecondArea0 = 7,
 			Map2_2 = 8,
 			Map2_3 = 9,
 			Map2_4 = 10,
 			Map2_5 = 11,
 			Map2_6 = 12,
-			Map2_7 = 13,
-			Map3_1 = 14,
+			Map2_7 = 13, SecondArea6 = 13,
+			Map3_1 = 14, ThirdArea0 = 14,
 			Map3_2 = 15,
 			Map3_3 = 16,
 			Map3_4 = 17,
 			Map3_5 = 18,
 			Map3_6 = 19,
-			Map3_7 = 20,
-			Map1_1_Hard = 21,
+			Map3_7 = 20, ThirdArea6 = 20,
+			Map1_1_Hard = 21, FirstArea7 = 21,
 			Map1_2_Hard = 22,
 			Map1_3_Hard = 23,
 			Map1_4_Hard = 24,
 			Map1_5_Hard = 25,
 			Map1_6_Hard = 26,
-			Map1_7_Hard = 27,
-			Map2_1_Hard = 28,
+			Map1_7_Hard = 27, FirstArea13 = 27,
+			SecondArea7 = 28, Map2_1_Hard = 28,
 			Map2_2_Hard = 29,
 			Map2_3_Hard = 30,
 			Map2_4_Hard = 31,
 			Map2_5_Hard = 32,
 			Map2_6_Hard = 33,
-			Map2_7_Hard = 34,
-			Map3_1_Hard = 35,
+			SecondArea13 = 34, Map2_7_Hard = 34,
+			ThirdArea7 = 35, Map3_1_Hard = 35,
 			Map3_2_Hard = 36,
 			Map3_3_Hard = 37,
 			Map3_4_Hard = 38,
 			Map3_5_Hard = 39,
 			Map3_6_Hard = 40,
-			Map3_7_Hard = 41,
-			ExtraMode = 42,
-			FirstArea0 = 0, FirstArea1 = 1, FirstArea2 = 2, FirstArea3 = 3, FirstArea4 = 4, FirstArea5 = 5, FirstArea6 = 6, FirstArea7 = 21, FirstArea8 = 22, FirstArea9 = 23, FirstArea10 = 24, FirstArea11 = 25, FirstArea12 = 26, FirstArea13 = 27,
-			SecondArea0 = 7, SecondArea1 = 8, SecondArea2 = 9, SecondArea3 = 10, SecondArea4 = 11, SecondArea5 = 12, SecondArea6 = 13, SecondArea7 = 28, SecondArea8 = 29, SecondArea9 = 30, SecondArea10 = 31, SecondArea11 = 32, SecondArea12 = 33, SecondArea13 = 34,
-			ThirdArea0 = 14, ThirdArea1 = 15, ThirdArea2 = 16, ThirdArea3 = 17, ThirdArea4 = 18, ThirdArea5 = 19, ThirdArea6 = 20, ThirdArea7 = 35, ThirdArea8 = 36, ThirdArea9 = 37, ThirdArea10 = 38, ThirdArea11 = 39, ThirdArea12 = 40, ThirdArea13 = 41,
-			STAGE_41 = 41,
+			Map3_7_Hard = 41, ThirdArea13 = 41, STAGE_41 = 41,
+			ExtraMode = 42
 		}
 
 		public struct ENVIROMENT

@@ -251,23 +251,26 @@ namespace Sce.PlayStation.HighLevel.GameEngine2D
 	public class Scheduler
 	{
 		readonly List<Node> targets = new List<Node>();
+		readonly HashSet<Node> scheduled = new HashSet<Node>();
 
-		public static Scheduler Instance { get; private set; }
-
-		static Scheduler() { Instance = new Scheduler(); }
+		public static Scheduler Instance { get; internal set; }
 
 		public void ScheduleUpdateForTarget(Node target, int priority, bool pause)
 		{
-			if (!targets.Contains(target))
+			if (scheduled.Add(target))
 				targets.Add(target);
 		}
 
-		internal void Unschedule(Node target) { targets.Remove(target); }
+		internal void Unschedule(Node target)
+		{
+			if (scheduled.Remove(target))
+				targets.Remove(target);
+		}
 
 		internal void Update(float dt)
 		{
 			foreach (Node target in targets.ToArray())
-				if (target.IsRunning && targets.Contains(target))
+				if (target.IsRunning && scheduled.Contains(target))
 					target.Update(dt);
 		}
 	}
@@ -284,6 +287,7 @@ namespace Sce.PlayStation.HighLevel.GameEngine2D
 		public static void Initialize(uint spritesCapacity, uint drawHelpersCapacity)
 		{
 			Instance = new Director();
+			Scheduler.Instance = new Scheduler();
 			Instance.GL = new GraphicsContextAlpha(new GraphicsContext());
 			Instance.DrawHelpers = new DrawHelpers();
 		}

@@ -12,15 +12,22 @@ namespace Sce.PlayStation.Core.Audio
 
 	public class Bgm : IDisposable
 	{
-		public Bgm(string fileName) { File.ReadAllBytes(Content.Resolve(fileName)); }
+		internal readonly string FileName;
 
-		public BgmPlayer CreatePlayer() { return new BgmPlayer(); }
+		public Bgm(string fileName)
+		{
+			File.ReadAllBytes(Content.Resolve(fileName));
+			FileName = fileName;
+		}
+
+		public BgmPlayer CreatePlayer() { return new BgmPlayer { Source = this }; }
 
 		public void Dispose() { }
 	}
 
 	public class BgmPlayer : IDisposable
 	{
+		internal Bgm Source;
 		public float Volume = 1.0f;
 		public bool Loop;
 		public BgmStatus Status { get; private set; }
@@ -34,19 +41,33 @@ namespace Sce.PlayStation.Core.Audio
 
 	public class Sound : IDisposable
 	{
-		public Sound(string fileName) { File.ReadAllBytes(Content.Resolve(fileName)); }
+		internal readonly string FileName;
 
-		public SoundPlayer CreatePlayer() { return new SoundPlayer(); }
+		public Sound(string fileName)
+		{
+			File.ReadAllBytes(Content.Resolve(fileName));
+			FileName = fileName;
+		}
+
+		public SoundPlayer CreatePlayer() { return new SoundPlayer { Source = this }; }
 
 		public void Dispose() { }
 	}
 
 	public class SoundPlayer : IDisposable
 	{
+		// the player that played last, for what the speaker would let one hear
+		internal static SoundPlayer LastPlayed;
+		internal Sound Source;
+
 		public float Volume = 1.0f;
 		public SoundStatus Status { get; private set; }
 
-		public void Play() { Status = SoundStatus.Playing; }
+		public void Play()
+		{
+			Status = SoundStatus.Playing;
+			LastPlayed = this;
+		}
 
 		public void Stop() { Status = SoundStatus.Stopped; }
 

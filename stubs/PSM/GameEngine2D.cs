@@ -292,7 +292,15 @@ namespace Sce.PlayStation.HighLevel.GameEngine2D
 			Instance.DrawHelpers = new DrawHelpers();
 		}
 
-		public static void Terminate() { Instance = null; }
+		// closing: the running scene exits
+		public static void Terminate()
+		{
+			if (Instance.scene != null) {
+				Instance.scene.OnExit();
+				Instance.scene.Cleanup();
+			}
+			Instance = null;
+		}
 
 		public GraphicsContextAlpha GL { get; private set; }
 		public DrawHelpers DrawHelpers { get; private set; }

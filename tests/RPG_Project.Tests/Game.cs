@@ -1,10 +1,11 @@
+using System;
 using System.Collections.Generic;
 using System.IO;
 using Sce.PlayStation.Core.Input;
 using Sce.PlayStation.HighLevel.GameEngine2D;
 using Sce.PlayStation.HighLevel.UI;
 using Xunit;
-using RPG_Project;
+using Parameter;
 
 [assembly: CollectionBehavior(DisableTestParallelization = true)]
 
@@ -20,11 +21,24 @@ namespace RPG_Project.Tests
 				File.Delete(file);
 		}
 
+		// saved progress and skills, as the game writes them
+		public static void Save(myParameter.MAP_SEARCH progress, myParameter.SkillPoint skills, float bgm = 0.5f, float sound = 0.5f)
+		{
+			DeleteSaves();
+			myParameter.ENVIROMENT enviroment = new myParameter.ENVIROMENT { saveDataMap = progress, BGM = bgm, Sound = sound };
+			AutoSaveData save = new AutoSaveData();
+			save.set_save_data(enviroment, skills);
+			save.Save();
+		}
+
+		// as the program starts, after the last one closed
 		public static void Start()
 		{
+			if (Director.Instance != null)
+				Director.Terminate();
 			Director.Initialize(500, 400);
 			UISystem.Initialize(Director.Instance.GL.Context);
-			Parameter.myParameter.Instance.myParameterInit();
+			myParameter.Instance.myParameterInit();
 			TextureLoader.Instance.TextureLoaderInit();
 			BGM_SF.Instance.SoundLoaderInit();
 			TextureLoader.Instance.ImportTexture();
@@ -33,6 +47,23 @@ namespace RPG_Project.Tests
 			project01.play_UI.game_over_flag = false;
 			project01.GameOverPanel.game_over_time = 0;
 			Director.Instance.ReplaceScene(new MenuScene(MenuScene.UI_Scene.toMain_Menu));
+		}
+
+		// a saved game continued from the main menu, at the skill panel
+		public static void Continue(myParameter.MAP_SEARCH progress, myParameter.SkillPoint skills)
+		{
+			Save(progress, skills);
+			Start();
+			Tap(480, 390);
+			Shown<project01.play_UI>();
+		}
+
+		// from the skill panel: GO, then a stage button of the stage panel
+		public static void EnterStage(float x, float y)
+		{
+			Tap(855, 435);
+			Tap(x, y);
+			Assert.Equal("GameScene", Director.Instance.CurrentScene.Name);
 		}
 
 		// one pass of Main's loop
@@ -70,9 +101,61 @@ namespace RPG_Project.Tests
 			Frame();
 		}
 
+		public static void Drag(float x1, float y1, float x2, float y2)
+		{
+			Frame(At(x1, y1, TouchStatus.Down));
+			Frame(At((x1 + x2) / 2, (y1 + y2) / 2, TouchStatus.Move));
+			Frame(At(x2, y2, TouchStatus.Up));
+			Frame();
+		}
+
+		// plays the stage, the finger under the ball, until done() or the time is up
+		public static bool Play(Func<bool> done, int seconds)
+		{
+			for (int i = 0; i < seconds * 60; i++) {
+				if (done())
+					return true;
+				if (Director.Instance.CurrentScene.Name == "GameScene")
+					Frame(At(GameScene._ball.Position.X, 300, TouchStatus.Move));
+				else
+					Frame();
+			}
+			return done();
+		}
+
 		public static T Shown<T>() where T : Sce.PlayStation.HighLevel.UI.Scene
 		{
 			return Assert.IsType<T>(UISystem.CurrentScene);
+		}
+
+		// the widget of that name in the shown UI scene
+		public static T Find<T>(string name) where T : Widget
+		{
+			T found = Find<T>(UISystem.CurrentScene.RootWidget, name);
+			Assert.True(found != null, name + " is not shown");
+			return found;
+		}
+
+		static T Find<T>(Widget widget, string name) where T : Widget
+		{
+			if (widget.Name == name && widget is T)
+				return (T)widget;
+			foreach (Widget child in widget.children) {
+				T found = Find<T>(child, name);
+				if (found != null)
+					return found;
+			}
+			return null;
+		}
+
+		public static bool Has<T>() where T : Widget
+		{
+			return Has<T>(UISystem.CurrentScene.RootWidget);
+		}
+
+		static bool Has<T>(Widget widget) where T : Widget
+		{
+			return widget is T || widget.children.Exists(Has<T>);
 		}
 	}
 }

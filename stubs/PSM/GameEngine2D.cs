@@ -165,6 +165,12 @@ namespace Sce.PlayStation.HighLevel.GameEngine2D
 
 		public void Rotate(float angle) { Rotation = Rotation.Rotate(angle); }
 
+		internal void Draw()
+		{
+			if (AdHocDraw != null)
+				AdHocDraw();
+		}
+
 		public void AddChild(Node child) { Children.Add(child); }
 
 		public void RemoveChild(Node child, bool doCleanup)
@@ -336,7 +342,12 @@ namespace Sce.PlayStation.HighLevel.GameEngine2D
 			Scheduler.Instance.Update(FrameTime);
 		}
 
-		public void Render() { }
+		// nothing is drawn; the scene's own drawing hook still runs
+		public void Render()
+		{
+			if (scene != null)
+				scene.Draw();
+		}
 
 		public void PostSwap() { }
 	}

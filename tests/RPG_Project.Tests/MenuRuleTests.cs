@@ -136,7 +136,7 @@ namespace RPG_Project.Tests
 		{
 			Game.Save(myParameter.MAP_SEARCH.ExtraMode, new myParameter.SkillPoint());
 			RecordSaveData record = new RecordSaveData(myParameter.MAP_SEARCH.ExtraMode);
-			record.set_save_data("30");
+			record.set_save_data("22");
 			record.Save();
 			Game.Start();
 			Game.Tap(480, 450);
@@ -144,7 +144,7 @@ namespace RPG_Project.Tests
 			project01.play_UI.game_clear_flag = true;
 			Game.Frame();
 			Assert.Equal("21", Game.Find<Label>("ClearStage").Text);
-			Assert.Equal("30", Game.Find<Label>("BestRecord").Text);
+			Assert.Equal("22", Game.Find<Label>("BestRecord").Text);
 
 			Game.Tap(465, 375);
 			Assert.Equal(myParameter.MAP_SEARCH.Map1_1_Hard, myParameter.parameter.get_mapSearch());
@@ -153,13 +153,14 @@ namespace RPG_Project.Tests
 			project01.play_UI.game_over_flag = true;
 			Game.Frame();
 			Assert.Equal("24", Game.Find<Label>("ClearStage").Text);
+			Assert.Equal("24", Game.Find<Label>("BestRecord").Text);
 			Assert.Equal(0, myParameter.parameter.extra_hp_now);
 
 			Game.Tap(465, 375);
 			Game.Shown<project01.main_menu>();
 			Assert.Equal(1, myParameter.parameter.extra_game_round);
 			record.Load();
-			Assert.Equal("0030", record.get_save_data());
+			Assert.Equal("0024", record.get_save_data());
 		}
 
 		[Fact]

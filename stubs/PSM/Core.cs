@@ -33,14 +33,11 @@ namespace Sce.PlayStation.Core
 		public static Vector2 operator -(Vector2 a, Vector2 b) { return new Vector2(a.X - b.X, a.Y - b.Y); }
 		public static Vector2 operator -(Vector2 a) { return new Vector2(-a.X, -a.Y); }
 		public static Vector2 operator *(Vector2 a, float f) { return new Vector2(a.X * f, a.Y * f); }
-		public static Vector2 operator *(float f, Vector2 a) { return new Vector2(a.X * f, a.Y * f); }
-		public static Vector2 operator *(Vector2 a, Vector2 b) { return new Vector2(a.X * b.X, a.Y * b.Y); }
 		public static Vector2 operator /(Vector2 a, float f) { return new Vector2(a.X / f, a.Y / f); }
 		public static bool operator ==(Vector2 a, Vector2 b) { return a.X == b.X && a.Y == b.Y; }
 		public static bool operator !=(Vector2 a, Vector2 b) { return !(a == b); }
 		public override bool Equals(object o) { return o is Vector2 && this == (Vector2)o; }
 		public override int GetHashCode() { return X.GetHashCode() ^ Y.GetHashCode(); }
-		public override string ToString() { return "(" + X + "," + Y + ")"; }
 	}
 
 	public struct Vector3
@@ -72,7 +69,7 @@ namespace Sce.PlayStation.Core
 	{
 		public float[] M;
 
-		public static Matrix4 Identity { get { Matrix4 m = new Matrix4(); m.M = new float[16]; m.M[0] = m.M[5] = m.M[10] = m.M[15] = 1.0f; return m; } }
+		static Matrix4 Identity { get { Matrix4 m = new Matrix4(); m.M = new float[16]; m.M[0] = m.M[5] = m.M[10] = m.M[15] = 1.0f; return m; } }
 
 		public static Matrix4 Translation(Vector3 v)
 		{

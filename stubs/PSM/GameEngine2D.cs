@@ -133,15 +133,8 @@ namespace Sce.PlayStation.HighLevel.GameEngine2D
 		protected override void InsertItem(int index, Node item)
 		{
 			base.InsertItem(index, item);
-			item.Parent = owner;
 			if (owner.IsRunning && !item.IsRunning)
 				item.OnEnter();
-		}
-
-		protected override void RemoveItem(int index)
-		{
-			this[index].Parent = null;
-			base.RemoveItem(index);
 		}
 	}
 
@@ -160,7 +153,6 @@ namespace Sce.PlayStation.HighLevel.GameEngine2D
 		public Node() { Children = new NodeCollection(this); }
 
 		public NodeCollection Children { get; private set; }
-		public Node Parent { get; internal set; }
 		public bool IsRunning { get; private set; }
 
 		public void Rotate(float angle) { Rotation = Rotation.Rotate(angle); }
@@ -283,7 +275,7 @@ namespace Sce.PlayStation.HighLevel.GameEngine2D
 
 	public class Director
 	{
-		public const float FrameTime = 1.0f / 60.0f;
+		const float FrameTime = 1.0f / 60.0f;
 
 		Scene scene;
 		bool paused;
@@ -301,10 +293,7 @@ namespace Sce.PlayStation.HighLevel.GameEngine2D
 		// closing: the running scene exits
 		public static void Terminate()
 		{
-			if (Instance.scene != null) {
-				Instance.scene.OnExit();
-				Instance.scene.Cleanup();
-			}
+			Instance.ExitScene();
 			Instance = null;
 		}
 
@@ -317,14 +306,18 @@ namespace Sce.PlayStation.HighLevel.GameEngine2D
 
 		public void ReplaceScene(Scene newScene)
 		{
-			Scene old = scene;
-			if (old != null) {
-				old.OnExit();
-				old.Cleanup();
-			}
+			ExitScene();
 			scene = newScene;
 			Console.WriteLine("scene: " + newScene.GetType().Name);
 			newScene.OnEnter();
+		}
+
+		void ExitScene()
+		{
+			if (scene != null) {
+				scene.OnExit();
+				scene.Cleanup();
+			}
 		}
 
 		public void Pause() { paused = true; }

@@ -168,6 +168,12 @@ namespace RPG_Project
 			StopFlag = false;
 			point_now = 0;
 			_enemyInfo.enemy_path = new_route;
+
+			// restart from the first node of the new route
+			if (_enemyInfo.enemy_path.Length > 0)
+				Position = _enemyInfo.enemy_path[point_now];
+			if (_enemyInfo.enemy_path.Length > 1)
+				SearchNextPosition();
 		}
 		
 		public Vector2[] PositionCorrect(Vector2[] new_route)

@@ -119,6 +119,7 @@ namespace Parameter
             enemyInfo.enemy_path = new Vector2[]
             { new Vector2(10.0f, 4.0f) , new Vector2(10.0f, 6.0f) };
             enemyInfo = enemyInfo.EnemyPathCorrect(enemyInfo);
+            _enemyInfo.Add(enemyInfo);
             //  敵5
             enemyInfo = new EnemyInformation();
             enemyInfo.enemyStatus.monsterType = EnemyInformation.MonsterType.m03;
@@ -181,6 +182,7 @@ namespace Parameter
             enemyInfo.enemy_path = new Vector2[]
             { new Vector2(16.0f, 4.0f), new Vector2(16.0f, 6.0f), };
             enemyInfo = enemyInfo.EnemyPathCorrect(enemyInfo);
+            _enemyInfo_F.Add(enemyInfo);
         }
 
     }

@@ -566,6 +566,7 @@ namespace RPG_Project
 					//移動。
 					} else {
 						Position = _moveRoute [next_point];
+						if ((_type == BrickType.Bomb) || (_type == BrickType.Key)) Position += new Vector2(0, 15);
 						
 						point_now++;
 						SearchNextPosition ();

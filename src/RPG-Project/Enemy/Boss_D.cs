@@ -62,7 +62,7 @@ namespace Parameter
 			int i = 0;
 			for(int a = 0; a < _throwArea.Count; ++a)
 			{
-				int x = (_throwArea[a]._stageMap_lowerRight.X - _throwArea[a]._stageMap_upperLeft.X) / 2;
+				int x = (_throwArea[a]._stageMap_lowerRight.X - _throwArea[a]._stageMap_upperLeft.X + 1) / 2;
 				int y = _throwArea[a]._stageMap_lowerRight.Y - _throwArea[a]._stageMap_upperLeft.Y;	
 				i += (x * y);
 			}

@@ -577,6 +577,8 @@ namespace RPG_Project
 					return;
 				}
 			}
+			//모든 벽돌 줄을 생성한 경우 다시 생성하지 않도록 함
+			yValue = -2;
 		}
 
 		//몬스터를 생성하는 부분

@@ -1,4 +1,5 @@
 using System.IO;
+using System.Linq;
 using Sce.PlayStation.Core.Audio;
 using Sce.PlayStation.Core.Input;
 using Sce.PlayStation.HighLevel.GameEngine2D;
@@ -221,6 +222,9 @@ namespace RPG_Project.Tests
 			Assert.DoesNotContain(Director.Instance.CurrentScene.Children, node => node is Brick);
 			Game.Frame();
 			Assert.Contains(Director.Instance.CurrentScene.Children, node => node is Boss_A);
+			// the screen's jump to the boss builds each row of bricks once, none stacked on another
+			var bricks = Director.Instance.CurrentScene.Children.OfType<Brick>().Select(brick => brick.Position).ToList();
+			Assert.Equal(bricks.Count, bricks.Distinct().Count());
 
 			Assert.True(Game.Play(() => Game.Has<project01.ExtraGameMenu>(), 900));
 			Assert.Equal("1", Game.Find<Label>("ClearStage").Text);

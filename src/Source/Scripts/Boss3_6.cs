@@ -73,7 +73,7 @@ namespace Parameter
                         _bossInfo[2] = _bossInfo[2].EnemyPathCorrect(_bossInfo[2]);
 
                         _bossInfo[3] = new EnemyInformation();
-                        _bossInfo[3].enemyStatus.monsterType = EnemyInformation.MonsterType.Boss_G;
+                        _bossInfo[3].enemyStatus.monsterType = EnemyInformation.MonsterType.Boss_F;
                         _bossInfo[3].enemyStatus.LV = 1;
                         _bossInfo[3].enemyStatus.HP = 105;
                         _bossInfo[3].enemyStatus.Gold = 200;

@@ -62,7 +62,7 @@ namespace Parameter
 
 			//list番号1
 			_bossInfo [1] = new EnemyInformation ();
-			_bossInfo[1].enemyStatus.monsterType = EnemyInformation.MonsterType.Boss_A;
+			_bossInfo[1].enemyStatus.monsterType = EnemyInformation.MonsterType.Boss_B;
 			_bossInfo[1].enemyStatus.LV = 1;
 			_bossInfo[1].enemyStatus.HP = 30;
 			_bossInfo [1].enemyStatus.Gold = 200;

@@ -24,7 +24,7 @@ namespace Parameter{
 
             int bricksize=0;
             for(int i = 0; i < _throwArea.Count; i++){
-                int row = (_throwArea[i]._stageMap_lowerRight.X - _throwArea[i]._stageMap_upperLeft.X) / 2;
+                int row = (_throwArea[i]._stageMap_lowerRight.X - _throwArea[i]._stageMap_upperLeft.X + 1) / 2;
                 int column = _throwArea[i]._stageMap_lowerRight.Y - _throwArea[i]._stageMap_upperLeft.Y;
                 bricksize += row * column;
             }

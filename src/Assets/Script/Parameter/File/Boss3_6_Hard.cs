@@ -99,7 +99,7 @@ namespace Parameter
             _bossInfo[2] = _bossInfo[2].EnemyPathCorrect(_bossInfo[2]);
             // ボス_G_３
             _bossInfo[3] = new EnemyInformation();
-            _bossInfo[3].enemyStatus.monsterType = EnemyInformation.MonsterType.Boss_G;
+            _bossInfo[3].enemyStatus.monsterType = EnemyInformation.MonsterType.Boss_F;
             _bossInfo[3].enemyStatus.LV = 1;
             _bossInfo[3].enemyStatus.HP = 180;
             _bossInfo[3].enemyStatus.Gold = 200;

@@ -130,6 +130,7 @@ namespace Parameter
             enemyInfo.enemy_path = new Vector2[]
             { new Vector2(20.0f, 10.0f) , new Vector2(18.0f, 10.0f) };
             enemyInfo = enemyInfo.EnemyPathCorrect(enemyInfo);
+            _enemyInfo.Add(enemyInfo);
             enemyInfo = new EnemyInformation();
             enemyInfo.enemyStatus.monsterType = EnemyInformation.MonsterType.m03;
             enemyInfo.enemyStatus.LV = 1;
@@ -158,6 +159,7 @@ namespace Parameter
             enemyInfo.enemy_path = new Vector2[]
             { new Vector2(6.0f, 8.0f) , new Vector2(8.0f, 8.0f) };
             enemyInfo = enemyInfo.EnemyPathCorrect(enemyInfo);
+            _enemyInfo2.Add(enemyInfo);
             enemyInfo = new EnemyInformation();
             enemyInfo.enemyStatus.monsterType = EnemyInformation.MonsterType.m03;
             enemyInfo.enemyStatus.LV = 1;
